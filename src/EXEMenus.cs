@@ -25,7 +25,7 @@ namespace Menus
     /// VisMutualFund, VisIPO and VisSIPOrder to the core group. Comments on each Fill method name
     /// only how it departs from one of these two groups.
     /// </summary>
-    public class EXEMenus
+    public class EXEMenus : INotifyPropertyChanged
     {
         /// <summary>
         /// Backing field for MenuVisModel. Its initializer runs before the constructor body, so the
@@ -3470,6 +3470,9 @@ namespace Menus
                     case "QUADELOR":
                         Fill_QUADELOR();
                         break;                    
+                    case "WEALTHSTREET":
+                        Fill_WEALTHSTREET();
+                        break;
                     case "AXIS":
                         Fill_Axis();
                         break;
