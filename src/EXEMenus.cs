@@ -44,7 +44,7 @@ namespace Menus
         /// that method appends "?ucc=" and the entity id to this string. If this string already
         /// held a query part, the result would contain a second question mark.
         /// </summary>
-        string QuavetixPayInURL = "http://backoffice.example/shrdbms/html/WebFundTransferAddEdit.swcxnp";
+        string QuavetixPayInURL = "https://backoffice.example/shrdbms/html/WebFundTransferAddEdit.swcxnp";
         /// <summary>
         /// Runs FillMenus and stores its result back through the MenuVisModel setter. On success,
         /// the result is the same object _menuvismodel already held, so the assignment only raises
@@ -1529,7 +1529,7 @@ namespace Menus
         }
 
         /// <summary>
-        /// Reached from the ECONOPRO label in FillMenus, not from a label matching its own name.
+        /// Reached from the ECONOPRO and SYVATOR_PRO labels in FillMenus.
         /// Flags and BrokerID are identical to Fill_SYVATOR. Product name and chart_syvator match
         /// SetProductName's SYVATOR_PRO case.
         /// </summary>
@@ -3479,9 +3479,9 @@ namespace Menus
                     case "SYVATOR":
                         Fill_SYVATOR();
                         break;
-                    // The ECONOPRO label, not one matching the method's own name, leads to
+                    // Two labels share one body: ECONOPRO and SYVATOR_PRO both run
                     // Fill_SYVATOR_PRO.
-                    case "ECONOPRO":
+                    case "ECONOPRO": case "SYVATOR_PRO":
                         Fill_SYVATOR_PRO();
                         break;
                     case "IXVANEX_TWS":

@@ -64,7 +64,7 @@ namespace Menus.Tests
         public void FundTransferUrlsOnlyForQuavetix()
         {
             var quavetix = new EXEMenus(ClientsNames.QUAVETIX);
-            string baseUrl = "http://backoffice.example/shrdbms/html/WebFundTransferAddEdit.swcxnp";
+            string baseUrl = "https://backoffice.example/shrdbms/html/WebFundTransferAddEdit.swcxnp";
             Assert.Equal(new List<string> { baseUrl }, quavetix.GetFundTransferURLs("D", "A1"));
             Assert.Equal(new List<string> { baseUrl + "?ucc=A1" }, quavetix.GetFundTransferURLs("C", "A1"));
 
@@ -106,9 +106,10 @@ namespace Menus.Tests
         }
 
         [Fact]
-        public void WealthStreetReachesItsLayout()
+        public void WealthStreetAndSyvatorProReachTheirLayouts()
         {
             Assert.Equal("WLS0138", new EXEMenus(ClientsNames.WEALTHSTREET).MenuVisModel.BrokerID);
+            Assert.Equal("ECON145", new EXEMenus(ClientsNames.SYVATOR_PRO).MenuVisModel.BrokerID);
         }
     }
 }
